@@ -1,0 +1,6 @@
+// Unity engine stand-in, not Unity.
+namespace UnityEngine;
+
+public class MonoBehaviour : Component
+{
+}
