@@ -1,0 +1,6 @@
+public enum WaypointHazardType
+{
+    Null,
+    Boost,
+    Hazard
+}

@@ -1,0 +1,10 @@
+public enum WaypointType
+{
+    Null,
+    CheckPoint,
+    BoostPath,
+    BoostStart,
+    HazardPath,
+    HazardStart,
+    BoostAndHazardStart
+}
