@@ -7,9 +7,9 @@ using UnityEngine;
 public static class ComponentUtils
 {
     /// <summary>
-    /// Gets components of the specified type that are Direct children of the parent transform.
+    /// Gets components of the specified type that are direct children of the parent transform.
     /// </summary>
-    public static T[] GetComponentInChildren<T>(Transform parent) where T : Component
+    public static T[] GetComponentsInChildren<T>(Transform parent) where T : Component
     {
         List<T> components = new();
 

@@ -9,6 +9,6 @@ public class WaypointGroup : MonoBehaviour
     /// </summary>
     private void Awake()
     {
-        Waypoints = ComponentUtils.GetComponentInChildren<Waypoint>(transform);
+        Waypoints = ComponentUtils.GetComponentsInChildren<Waypoint>(transform);
     }
 }

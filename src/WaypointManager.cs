@@ -19,7 +19,7 @@ public class WaypointManager : MonoBehaviour
             Destroy(this);
         }
 
-        _waypointGroups = ComponentUtils.GetComponentInChildren<WaypointGroup>(transform);
+        _waypointGroups = ComponentUtils.GetComponentsInChildren<WaypointGroup>(transform);
     }
 
     public Waypoint[] GetWaypointsInGroup(int waypointGroupIndex)
